@@ -4,7 +4,8 @@ using CentralizedAPI.Responses;
 using Common.Entities;
 using Common.Models;
 
-var account = new Account { Id = 1, CreatedAt = DateTime.UtcNow, UpdatedAt = DateTime.UtcNow };
+var now = DateTime.UtcNow;
+var account = new Account { Id = 1, CreatedAt = now, UpdatedAt = now };
 Console.WriteLine($"Account {account.Id}, {account.CreatedAt:u}");
 foreach (Enum value in new Enum[] { TranslatedResponseStatus.Error, HideableSection.LicenseTab, PasswordElement.SpecialChar })
     Console.WriteLine($"{value} = {value:D}");
